@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Microsoft.Win32;
 using System.Windows.Forms;
-using DaltaBex.Languages;
 using DaltaBex.Properties;
 using System.Security.Cryptography;
 using System.Threading;
