@@ -70,7 +70,7 @@ namespace DaltaBex
         {
             button1.Text = Program._lang(Name, "button1", "Отмена");
             button2.Text = Program._lang(Name, "button2", "Дальше");
-            label_caption2.Text = Program._lang(Name, "label_caption2", "Необходимые для работы программы компоненты:");
+            label_caption2.Caption = Program._lang(Name, "label_caption2", "Необходимые для работы программы компоненты:");
         }
 
         private void button1_Click(object sender, EventArgs e)
