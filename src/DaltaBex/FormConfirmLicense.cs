@@ -108,7 +108,7 @@ namespace DaltaBex
         #region Events
         private void button2_Click(object sender, EventArgs e)
         {
-            Program.cWork.CurrentState = ClassWork.StateEnum.ProgressInstall;
+            Program.cWork.CurrentState = ClassWork.StateEnum.SelectInstall;
             Close();
         }
 

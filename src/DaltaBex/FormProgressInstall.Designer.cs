@@ -81,6 +81,9 @@ namespace DaltaBex
         {
             if (ClassSystem.MessageQuestion(Program._lang(Name, "BreakInstall", "Вы хотите прервать установку программы?")) == DialogResult.Yes)
                 Program.cWork.BreakInstall(BreakInstallCompleted);
+            // Under Mono the form is disabled behind the question and ignores Close, so an install
+            // that completed meanwhile closes it here.
+            if (Program.cWork.CurrentState == ClassWork.StateEnum.InstallSuccess) Close();
         }
 
         private void FormMainScreen_FormClosing(object sender, FormClosingEventArgs e)

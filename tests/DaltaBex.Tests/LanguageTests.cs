@@ -6,8 +6,6 @@ namespace DaltaBex.Tests
 {
     public class LanguageTests
     {
-        const string WorkspaceKey = @"Software\FenviTix Surf\FenviTix Surf\Workspace";
-
         static string MainScreenNext()
         {
             Program.cWork = new ClassWork();
@@ -22,21 +20,15 @@ namespace DaltaBex.Tests
         [Fact]
         public void SavedLanguageOpensTheScreensInItAndRussianWithoutOne()
         {
+            Sandbox.Reset();
             Assert.Equal("Дальше", MainScreenNext());
             Assert.Equal(ClassLanguage.LanguageEnum.ru, Program.cLanguage.Current);
 
-            using (var key = Registry.CurrentUser.CreateSubKey(WorkspaceKey))
+            using (var key = Registry.CurrentUser.CreateSubKey(Sandbox.WorkspaceKey))
                 key.SetValue("language", 1, RegistryValueKind.DWord);
-            try
-            {
-                Assert.Equal("Next", MainScreenNext());
-                Assert.Equal(ClassLanguage.LanguageEnum.en, Program.cLanguage.Current);
-                Assert.Equal("Keep me", Program._lang("FormMainScreen", "no_such_key", "Keep me"));
-            }
-            finally
-            {
-                Registry.CurrentUser.DeleteSubKeyTree(@"Software\FenviTix Surf");
-            }
+            Assert.Equal("Next", MainScreenNext());
+            Assert.Equal(ClassLanguage.LanguageEnum.en, Program.cLanguage.Current);
+            Assert.Equal("Keep me", Program._lang("FormMainScreen", "no_such_key", "Keep me"));
         }
 
         [Fact]

@@ -8,8 +8,7 @@ namespace DaltaBex.Tests
         [Fact]
         public void FirstFormIsMainScreenUntilTheProgramIsInstalled()
         {
-            string prog = Path.Combine(ClassHelper.GetInstallPath(), "FenviTix Surf.exe");
-            Assert.False(File.Exists(prog));
+            Sandbox.Reset();
             ClassWork work = new ClassWork();
             work.Initialize();
             Assert.Equal(ClassWork.StateEnum.MainScreen, work.CurrentState);
@@ -17,18 +16,11 @@ namespace DaltaBex.Tests
                 Assert.IsType<FormMainScreen>(form);
 
             Directory.CreateDirectory(ClassHelper.GetInstallPath());
-            File.WriteAllText(prog, "");
-            try
-            {
-                work = new ClassWork();
-                work.Initialize();
-                using (var form = work.GetCurrentForm())
-                    Assert.IsType<FormUninstall>(form);
-            }
-            finally
-            {
-                File.Delete(prog);
-            }
+            File.WriteAllText(Sandbox.Exe, "");
+            work = new ClassWork();
+            work.Initialize();
+            using (var form = work.GetCurrentForm())
+                Assert.IsType<FormUninstall>(form);
         }
     }
 }
