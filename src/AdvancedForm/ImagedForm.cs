@@ -8,11 +8,6 @@ namespace AdvancedForm
     /// </summary>
     public class ImagedForm : Form
     {
-        public ImagedForm()
-        {
-            DoubleBuffered = true;
-        }
-
         /// <summary>
         /// Paints the image, unscaled, from the window's top-left corner as its background
         /// </summary>

@@ -56,10 +56,7 @@ namespace DaltaBex.Tests
 
             Assert.Equal(1, breaks);
             Assert.False(installed);
-            Assert.Empty(Directory.GetFileSystemEntries(Sandbox.InstallPath));
-            Assert.False(File.Exists(Sandbox.DesktopLink));
-            Assert.False(Directory.Exists("FenviTix Surf"));
-            Assert.Null(Registry.CurrentUser.OpenSubKey(Sandbox.UninstallKey));
+            Sandbox.AssertNothingInstalled();
         }
 
         [Fact]

@@ -43,6 +43,17 @@ namespace DaltaBex.Tests
         }
 
         /// <summary>
+        /// The install folder is empty, and the shortcuts and the uninstall key are gone.
+        /// </summary>
+        public static void AssertNothingInstalled()
+        {
+            Assert.Empty(Directory.GetFileSystemEntries(InstallPath));
+            Assert.False(File.Exists(DesktopLink));
+            Assert.False(Directory.Exists("FenviTix Surf"));
+            Assert.Null(Registry.CurrentUser.OpenSubKey(UninstallKey));
+        }
+
+        /// <summary>
         /// Raises the control's Click event, as a mouse click does.
         /// </summary>
         public static void Click(Control control)

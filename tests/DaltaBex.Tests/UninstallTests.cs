@@ -27,10 +27,7 @@ namespace DaltaBex.Tests
                 Assert.Equal(ClassWork.StateEnum.Exit, Program.cWork.CurrentState);
             }
 
-            Assert.Empty(Directory.GetFileSystemEntries(Sandbox.InstallPath));
-            Assert.False(File.Exists(Sandbox.DesktopLink));
-            Assert.False(Directory.Exists("FenviTix Surf"));
-            Assert.Null(Registry.CurrentUser.OpenSubKey(Sandbox.UninstallKey));
+            Sandbox.AssertNothingInstalled();
         }
 
         [Fact]
