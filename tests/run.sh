@@ -10,5 +10,9 @@ home=$(mktemp -d)
 trap 'rm -rf "$home"' EXIT
 mkdir -p "$home/Desktop" "$home/work"
 cd "$home/work"
-env -u XDG_CONFIG_HOME HOME="$home" TMPDIR="$home" xvfb-run -a mono "$runner" \
+# As root, the tests run without the right to end other users' processes, and a test starts one
+# as another user from its temp folder, which that user must be able to reach.
+drop=()
+if [ "$(id -u)" = 0 ] && setpriv --bounding-set=-kill true 2>/dev/null; then drop=(setpriv --bounding-set=-kill); chmod 755 "$home"; fi
+env -u XDG_CONFIG_HOME HOME="$home" TMPDIR="$home" xvfb-run -a "${drop[@]}" mono "$runner" \
     "$root/tests/DaltaBex.Tests/bin/Release/net48/DaltaBex.Tests.dll" -parallel none "$@"

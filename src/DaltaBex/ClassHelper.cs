@@ -164,6 +164,7 @@ namespace DaltaBex
         {
             action(0);
             bool IsSuccess = false;
+            bool IsFailed = false;
             string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache), Path.GetFileName(url));
             try
             {
@@ -176,6 +177,7 @@ namespace DaltaBex
                     };
                     downloader.DownloadFileCompleted += (s, e) =>
                     {
+                        IsFailed = e.Error != null || e.Cancelled;
                         IsSuccess = true;
                     };
                     downloader.DownloadFileAsync(new Uri(url), path);
@@ -189,7 +191,8 @@ namespace DaltaBex
             {
                 Thread.Sleep(100);
             }
-            if (!File.Exists(path))
+            // A failed or cancelled download may leave part of the file, which is not run.
+            if (IsFailed || !File.Exists(path))
                 return "";
             try
             {
@@ -321,6 +324,12 @@ namespace DaltaBex
                         try
                         {
                             processes[i].Kill();
+                        }
+                        catch (System.ComponentModel.Win32Exception)
+                        {
+                            // This instance cannot be ended (for example it runs as another user),
+                            // so waiting for it would never finish.
+                            return;
                         }
                         catch
                         {

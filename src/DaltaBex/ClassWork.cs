@@ -117,8 +117,9 @@ namespace DaltaBex
                 }
                 catch
                 {
-                    // An unpack failure ends the install with IsBreak still false, so the
-                    // install-completed callback is still raised.
+                    // An unpack failure is rolled back as a cancel is. The install-completed
+                    // callback then runs after the rollback with IsBreak set.
+                    BreakInstall(doInstallCompleted);
                     break;
                 }
                     finally
@@ -173,8 +174,8 @@ namespace DaltaBex
                 break;
             }
             // doInstallCompleted and doBreakCompleted are mutually exclusive because IsBreak
-            // decides which one runs. After a cancel, BreakInstall has set doBreakCompleted to the
-            // rollback.
+            // decides which one runs. After a cancel or a failed unpack, BreakInstall has set
+            // doBreakCompleted to the rollback.
             if (doInstallCompleted != null && !IsBreak) doInstallCompleted();
             if (doBreakCompleted != null && IsBreak) doBreakCompleted();
         }

@@ -118,7 +118,8 @@ namespace DaltaBex
         }
         private void InstallCompletedAsync()
         {
-            Program.cWork.CurrentState = ClassWork.StateEnum.InstallSuccess;
+            // A failed unpack was rolled back, so the installer ends as after a cancel.
+            Program.cWork.CurrentState = Program.cWork.IsBreak ? ClassWork.StateEnum.Exit : ClassWork.StateEnum.InstallSuccess;
             Close();
         }
 

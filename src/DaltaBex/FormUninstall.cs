@@ -122,6 +122,7 @@ namespace DaltaBex
             but_reinstall.Enabled = false;
             but_delete.Enabled = false;
             button1.Enabled = false;
+            but_close.Enabled = false;
             Program.cWork.StartUninstall(
                 ()=>UninstallCompleted());
         }

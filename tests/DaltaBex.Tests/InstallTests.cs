@@ -1,5 +1,8 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
@@ -57,6 +60,48 @@ namespace DaltaBex.Tests
             Assert.Equal(1, breaks);
             Assert.False(installed);
             Sandbox.AssertNothingInstalled();
+        }
+
+        [Fact]
+        public void AFailedUnpackIsRolledBackAndEndsTheInstallerInsteadOfShowingSuccess()
+        {
+            Sandbox.Reset();
+            File.WriteAllText(Sandbox.InstallPath, "a file where the install folder belongs");
+            try
+            {
+                Program.cWork.CurrentState = ClassWork.StateEnum.ProgressInstall;
+                using (FormProgressInstall form = new FormProgressInstall())
+                {
+                    form.Show();
+                    Stopwatch wait = Stopwatch.StartNew();
+                    while (Program.cWork.CurrentState == ClassWork.StateEnum.ProgressInstall && wait.Elapsed < TimeSpan.FromSeconds(30))
+                        Application.DoEvents();
+                }
+                Assert.Equal(ClassWork.StateEnum.Exit, Program.cWork.CurrentState);
+            }
+            finally
+            {
+                File.Delete(Sandbox.InstallPath);
+            }
+        }
+
+        /// <summary>
+        /// Run as root, tests/run.sh takes away the right to end other users' processes, so an
+        /// instance started as another user cannot be ended. It is started through sh, because
+        /// Mono names its own child processes after the program it started.
+        /// </summary>
+        [Fact]
+        public void AnInstanceThatCannotBeEndedIsNotWaitedForForever()
+        {
+            string program = Path.Combine(Path.GetTempPath(), "FenviTix Surf");
+            File.Copy("/bin/sleep", program, true);
+            using (Process other = Process.Start("sh", "-c 'setpriv --reuid=65534 --regid=65534 --clear-groups \"$0\" 15; true' \"" + program + "\""))
+            {
+                Thread.Sleep(500);
+                Thread waiter = new Thread(ClassHelper.WaitCloseProgram) { IsBackground = true };
+                waiter.Start();
+                Assert.True(waiter.Join(10000));
+            }
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace DaltaBex.Tests
             {
                 form.Show();
                 Sandbox.Click(form.but_delete);
-                Assert.False(form.but_reinstall.Enabled || form.but_delete.Enabled || form.button1.Enabled);
+                Assert.False(form.but_reinstall.Enabled || form.but_delete.Enabled || form.button1.Enabled || form.Controls["but_close"].Enabled);
 
                 Stopwatch wait = Stopwatch.StartNew();
                 while (Program.cWork.CurrentState != ClassWork.StateEnum.Exit && wait.Elapsed < TimeSpan.FromSeconds(30))
