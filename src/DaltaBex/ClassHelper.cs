@@ -123,9 +123,10 @@ namespace DaltaBex
         //ярлык в Программы и компоненты
         internal static void CreateUninstaller(bool install)
         {
+            RegistryKey UninstallKey = null, regkey = null;
             try
             {
-                var UninstallKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall", true);
+                UninstallKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall", true);
                 if (UninstallKey == null)
                     UninstallKey = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall");
 
@@ -135,7 +136,7 @@ namespace DaltaBex
                 string unifile = "\"" + Path.Combine(InstallPath, Path.GetFileName(ClassHelper.GetCurrentFile())) + "\"";
                 if (install)
                 {//install
-                    var regkey = UninstallKey.OpenSubKey(UninstallGuid, true) ?? UninstallKey.CreateSubKey(UninstallGuid);
+                    regkey = UninstallKey.OpenSubKey(UninstallGuid, true) ?? UninstallKey.CreateSubKey(UninstallGuid);
                     FileVersionInfo fvi = FileVersionInfo.GetVersionInfo(exefile);
                     regkey.SetValue("DisplayName", "FenviTix Surf");
                     regkey.SetValue("Publisher", "FenviTix.example");
@@ -145,18 +146,24 @@ namespace DaltaBex
                     regkey.SetValue("Contact", "support@fenvitix.example");
                     regkey.SetValue("InstallDate", DateTime.Now.ToString("yyyyMMdd"));
                     regkey.SetValue("UninstallString", unifile + " /uninstall");
-                    regkey.Close();
                 }
                 else // uninstall
                 {
                     UninstallKey.DeleteSubKey(UninstallGuid);
                 }
-                UninstallKey.Close();
-                UninstallKey.Dispose();
             }
             catch
             {
                 //возможно нет прав доступа
+            }
+            finally
+            {
+                if (regkey != null) regkey.Close();
+                if (UninstallKey != null)
+                {
+                    UninstallKey.Close();
+                    UninstallKey.Dispose();
+                }
             }
         }
         //Скачать и установить
