@@ -253,9 +253,7 @@ namespace DaltaBex
         {
             try
             {
-                Assembly thisAssembly = Assembly.GetExecutingAssembly();
-                string path = thisAssembly.CodeBase.Substring(8).Replace("/", "\\");
-                return path;
+                return Assembly.GetExecutingAssembly().CodeBase.Substring(8).Replace("/", "\\");
             }
             catch
             {
@@ -268,9 +266,8 @@ namespace DaltaBex
             {
                 string InstallPath = ClassHelper.GetInstallPath();
                 string shlToBeCreated = Path.Combine(Path.GetTempPath(), "FenviTix Surf.lnk");
-                string shlRet = shlToBeCreated;
                 if (!install)
-                    return shlRet;
+                    return shlToBeCreated;
                 IWshRuntimeLibrary.WshShell shell = new IWshRuntimeLibrary.WshShell();
                 IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shlToBeCreated);
                 shortcut.Description = "FenviTix Surf";
@@ -278,7 +275,7 @@ namespace DaltaBex
                 shortcut.TargetPath = Path.Combine(InstallPath, "FenviTix Surf.exe");
                 shortcut.WorkingDirectory = InstallPath;
                 shortcut.Save();
-                return shlRet;
+                return shlToBeCreated;
             }
             catch
             {
@@ -292,9 +289,8 @@ namespace DaltaBex
             {
                 string InstallPath = ClassHelper.GetInstallPath();
                 string shlToBeCreated = Path.Combine(Path.GetTempPath(), "FenviTix Surf dev.lnk");
-                string shlRet = shlToBeCreated;
                 if (!install)
-                    return shlRet;
+                    return shlToBeCreated;
                 IWshRuntimeLibrary.WshShell shell = new IWshRuntimeLibrary.WshShell();
                 IWshRuntimeLibrary.IWshShortcut shortcut = (IWshRuntimeLibrary.IWshShortcut)shell.CreateShortcut(shlToBeCreated);
                 shortcut.Description = "FenviTix Surf";
@@ -303,7 +299,7 @@ namespace DaltaBex
                 shortcut.Arguments = "-commandlog";
                 shortcut.WorkingDirectory = InstallPath;
                 shortcut.Save();
-                return shlRet;
+                return shlToBeCreated;
             }
             catch
             {

@@ -56,14 +56,14 @@ namespace DaltaBex
                 Current = LanguageEnum.ru; //default
                 using (var rk = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\FenviTix Surf\FenviTix Surf\Workspace"))
                 {
-                    var s = ClassSystem.ToInt32(rk.GetValue("language", null));
-                    if (s >= 0)
+                    var lang = ClassSystem.ToInt32(rk.GetValue("language", null));
+                    if (lang >= 0)
                     {
-                        if (s == 1)
+                        if (lang == 1)
                             Current = LanguageEnum.en;
-                        if (s == 2)
+                        if (lang == 2)
                             Current = LanguageEnum.es;
-                        if (s == 3)
+                        if (lang == 3)
                             Current = LanguageEnum.pt;
                     }
                 }

@@ -25,19 +25,19 @@ namespace DaltaBex
             cLanguage = new ClassLanguage();
             cWork.Initialize();
             // Only the first argument is read. Any others are ignored.
-            string ss = Environment.GetCommandLineArgs().Length > 1 ? Environment.GetCommandLineArgs()[1] : "";
+            string arg = Environment.GetCommandLineArgs().Length > 1 ? Environment.GetCommandLineArgs()[1] : "";
             // A launch from a store path overrides any argument and installs silently.
             if (Application.StartupPath.Contains("WindowsApps")) //тихая установка, если сетап запущен из Microsoft Store
             {
-                ss = "/silent";
+                arg = "/silent";
             }
             // Switches are matched case-insensitively. An unknown switch leaves the state
             // Initialize set.
-            ss = ss.ToLower();
-            if (ss.Length > 0)
+            arg = arg.ToLower();
+            if (arg.Length > 0)
             {
-                if (ss == "/uninstall") cWork.CurrentState = ClassWork.StateEnum.Uninstall;
-                if (ss == "/silent") cWork.CurrentState = ClassWork.StateEnum.SilentInstall;
+                if (arg == "/uninstall") cWork.CurrentState = ClassWork.StateEnum.Uninstall;
+                if (arg == "/silent") cWork.CurrentState = ClassWork.StateEnum.SilentInstall;
             }
             if (cWork.CurrentState == ClassWork.StateEnum.SilentInstall)
             {
@@ -64,8 +64,7 @@ namespace DaltaBex
             try
             {
                 string val = "";
-                bool b = cLanguage.GetValue(section, key, defvalue, ref val);
-                if (b) return val;
+                if (cLanguage.GetValue(section, key, defvalue, ref val)) return val;
             }
             catch { }
             return defvalue;
